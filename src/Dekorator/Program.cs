@@ -19,7 +19,7 @@ namespace Dekorator
             // podstawowe dane do wprowadzenia
             bool naZielono = false;
             bool ciepłaWoda = true;
-            int liczbaŁyczekCukru = 2;
+            int liczbaŁyżeczekCukru = 2;
             uint plasterkiCytryny = 1;
 
             // obiekt utworzony na podstawie podstawowych opcji - Kawa|Herbata
@@ -37,11 +37,11 @@ namespace Dekorator
             wyświetlOpisNapoju(napój);
 
             // obiekt utworzony na podstawie liczby łyżeczek
-            if (liczbaŁyczekCukru > 0)
+            if (liczbaŁyżeczekCukru > 0)
             {
                 // Each pass wraps the previous drink, so two spoons nest two layers: 6.70 + 1 + 1
                 // = 8.70 zł for tea.
-                for(int i = 0; i < liczbaŁyczekCukru; i++)
+                for(int i = 0; i < liczbaŁyżeczekCukru; i++)
                     napój = new NapójZŁyżeczkąCukru(napój);
             }
             wyświetlOpisNapoju(napój);
