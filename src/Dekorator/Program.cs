@@ -17,13 +17,13 @@ namespace Dekorator
             Napój napój;
 
             // podstawowe dane do wprowadzenia
-            bool naZielono = false;
-            bool ciepłaWoda = true;
+            bool czyKawa = false;
+            bool zCynamonem = true;
             int liczbaŁyżeczekCukru = 2;
             uint plasterkiCytryny = 1;
 
             // obiekt utworzony na podstawie podstawowych opcji - Kawa|Herbata
-            if (naZielono)
+            if (czyKawa)
                 napój = new Kawa();
             else
                 napój = new Herbata();
@@ -31,7 +31,7 @@ namespace Dekorator
             wyświetlOpisNapoju(napój);
 
             // obiekt utworzony z dodatkiem cynamonu
-            if (ciepłaWoda)
+            if (zCynamonem)
                 napój = new NapójZeSzczyptąCynamonu(napój);
 
             wyświetlOpisNapoju(napój);
